@@ -1043,6 +1043,7 @@ namespace 涡街流量计选型软件
             this.Name = "GasTurbineQuoteForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "气体涡轮选型报价软件";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.GasTurbineQuoteForm_FormClosed);
             this.groupPanel1.ResumeLayout(false);
             this.ResumeLayout(false);
 
