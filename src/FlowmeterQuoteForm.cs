@@ -1521,7 +1521,6 @@ namespace 涡街流量计选型软件
             FillNoneInstrumentOptions();//处理仪表
             
             comboBox01.SelectedItem = "50";
-            comboBox02.SelectedItem = "<160℃";
 
             // The display is chosen before the output because the pulse output's supply depends on
             // it.
@@ -1555,7 +1554,6 @@ namespace 涡街流量计选型软件
             FillInstrumentOptions();//处理仪表
 
             comboBox01.SelectedItem = "50";
-            comboBox02.SelectedItem = "<160℃";
 
             comboBox10.Items.Add("现场带显示");
             comboBox10.SelectedItem = "现场带显示";
@@ -1586,7 +1584,6 @@ namespace 涡街流量计选型软件
             FillInstrumentOptions();//处理仪表
 
             comboBox01.SelectedItem = "50";
-            comboBox02.SelectedItem = "<160℃";
 
             comboBox10.Items.Add("现场带显示");
             comboBox10.SelectedItem = "现场带显示";
@@ -1639,7 +1636,6 @@ namespace 涡街流量计选型软件
             FillPulseInstrumentOptions();//处理仪表
 
             comboBox01.SelectedItem = "50";
-            comboBox02.SelectedItem = "<160℃";
 
             comboBox10.Items.Add("现场无显示");
             comboBox10.SelectedItem = "现场无显示";
@@ -1651,7 +1647,6 @@ namespace 涡街流量计选型软件
             comboBox14.SelectedItem = "外部补偿";
             comboBox15.SelectedItem = "CHJ数码管积算仪";
             comboBox16.SelectedItem = "无";
-            comboBox17.SelectedItem = "无";
             comboBox18.SelectedItem = "无";
             comboBox19.SelectedItem = "无";
             comboBox20.SelectedItem = "无";
@@ -1701,7 +1696,6 @@ namespace 涡街流量计选型软件
             FillQuantitativeInstrumentOptions();//处理仪表
 
             comboBox01.SelectedItem = "50";
-            comboBox02.SelectedItem = "<160℃";
 
             comboBox10.Items.Add("现场无显示");
             comboBox10.SelectedItem = "现场无显示";
@@ -1731,7 +1725,6 @@ namespace 涡街流量计选型软件
             FillPidInstrumentOptions();//处理仪表
 
             comboBox01.SelectedItem = "50";
-            comboBox02.SelectedItem = "<160℃";
 
             comboBox10.Items.Add("现场带显示");
             comboBox10.SelectedItem = "现场带显示";

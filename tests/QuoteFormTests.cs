@@ -97,6 +97,31 @@ namespace FlowmeterSelection.Tests
         }
 
         [Fact]
+        public void LiquidPresetsKeepAccuracyAndPriceWithQuantity()
+        {
+            using (var form = Open<FlowmeterQuoteForm>())
+            {
+                Check(form, "radioButton1");
+                Assert.Equal("1.0", Find<ComboBox>(form, "comboBox02").Text);
+                Assert.Equal("2325", Read(form, "textBoxX29"));
+                Select(form, "comboBox22", "2");
+                Assert.Equal("4650", Read(form, "textBoxX28"));
+                Assert.Equal("4152", Read(form, "textBoxX22"));
+            }
+        }
+
+        [Fact]
+        public void LiquidPresetJKeepsTheInstrumentAlarm()
+        {
+            using (var form = Open<FlowmeterQuoteForm>())
+            {
+                Check(form, "radioButton5");
+                Assert.Equal("两路报警", Find<ComboBox>(form, "comboBox17").Text);
+                Assert.Equal("3775", Read(form, "textBoxX29"));
+            }
+        }
+
+        [Fact]
         public void VortexPresetPulseThenBoreAndQuantityGivePrices()
         {
             using (var form = Open<VortexFlowQuoteForm>())
