@@ -1745,9 +1745,39 @@ namespace 涡街流量计选型软件
         }
         public string ModelCode;
 
-        private void radioButton7_CheckedChanged(object sender, EventArgs e)
+        private void radioButton7_CheckedChanged(object sender, EventArgs e)//选择配置：自由选择配置
         {
+            ResetOptions();
+            ClearSelectionLists();
+            FillDiameterOptions();//处理通径
+            FillInstrumentOptions();//处理仪表
 
+            comboBox01.SelectedItem = "50";
+
+            comboBox10.Items.Add("现场无显示");
+            comboBox10.Items.Add("现场带显示");
+            comboBox10.SelectedItem = "现场无显示";
+            comboBox11.Items.Add("脉冲输出");
+            comboBox11.Items.Add("无输出");
+            comboBox11.Items.Add("电流输出");
+            comboBox11.Items.Add("当量输出");
+            comboBox11.Items.Add("485通讯");
+            comboBox11.Items.Add("电流加485通讯");
+            comboBox11.Items.Add("电流加HART通讯");
+            comboBox11.SelectedItem = "脉冲输出";
+            comboBox12.SelectedItem = "三线脉冲";
+            comboBox13.SelectedItem = "24VDC";
+            comboBox14.Items.Add("外部补偿");
+            comboBox14.SelectedItem = "外部补偿";
+            comboBox15.SelectedItem = "无";
+            comboBox16.SelectedItem = "无";
+            comboBox17.SelectedItem = "无";
+            comboBox18.SelectedItem = "无";
+            comboBox19.SelectedItem = "无";
+            comboBox20.SelectedItem = "无";
+            comboBox21.SelectedItem = "无";
+
+            ModelCode = "P";
         }
 
        

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using 涡街流量计选型软件;
@@ -118,6 +119,21 @@ namespace FlowmeterSelection.Tests
                 Check(form, "radioButton5");
                 Assert.Equal("两路报警", Find<ComboBox>(form, "comboBox17").Text);
                 Assert.Equal("3775", Read(form, "textBoxX29"));
+            }
+        }
+
+        [Fact]
+        public void LiquidFreeConfigurationOffersBothDisplays()
+        {
+            using (var form = Open<FlowmeterQuoteForm>())
+            {
+                Check(form, "radioButton7");
+                Assert.Equal("50", Find<ComboBox>(form, "comboBox01").Text);
+                Assert.Equal("1.0", Find<ComboBox>(form, "comboBox02").Text);
+                Assert.Equal(new object[] { "现场无显示", "现场带显示" }, Find<ComboBox>(form, "comboBox10").Items.Cast<object>());
+                Assert.Equal("2325", Read(form, "textBoxX29"));
+                Select(form, "comboBox10", "现场带显示");
+                Assert.Equal("4125", Read(form, "textBoxX29"));
             }
         }
 
