@@ -159,7 +159,7 @@ namespace 涡街流量计选型软件
             comboBox07.SelectedItem = "1.6MPa";
         }
         /// <summary>
-        /// Threaded bores 6 to 25 start at 6.3MPa, the highest threaded level with no surcharge.
+        /// Threaded bores 3 to 25 start at 6.3MPa, the highest threaded level with no surcharge.
         /// </summary>
         public void SetPressureRangeHigh()
         {
@@ -407,10 +407,10 @@ namespace 涡街流量计选型软件
 
      private void comboBox01_SelectedIndexChanged(object sender, EventArgs e)//公称通径
         {
-            // Order inside each case matters. The accuracy setter selects in comboBox02, whose
-            // handler writes the base price into textBoxX1. The connection setter then selects a
-            // pressure level, and a flange pressure surcharge is a share of textBoxX1. Setting the
-            // connection first would price that surcharge from the previous bore's base.
+            // The accuracy setter selects in comboBox02, whose handler writes the base price into
+            // textBoxX1 and recomputes the amounts that are a share of it. The connection setter
+            // then selects a pressure level, and a flange pressure surcharge is a share of
+            // textBoxX1.
             switch (comboBox01.Text.ToString())
             {
                 case "3":
@@ -567,8 +567,8 @@ namespace 涡街流量计选型软件
                     break;
             }
             // comboBox08 and comboBox09 are never cleared. Assigning the item that is already
-            // selected raises no change event, so textBoxX8 and textBoxX9 are recomputed only when
-            // the selection actually moves.
+            // selected raises no change event; textBoxX8 and textBoxX9 follow the new base through
+            // the accuracy handler.
             comboBox08.SelectedItem = "国标";
             comboBox09.SelectedItem = "不变径";
             // Saving the valve choice, switching to "无" and then back makes
@@ -746,9 +746,13 @@ namespace 涡街流量计选型软件
                 textBoxX2.Text = "0";
                 
             }
-            // Only textBoxX1 and textBoxX2 change here. Amounts elsewhere that are a share of
-            // textBoxX1 (flange, pressure, standard, reduced bore, valve) keep their values until
-            // their own selections change.
+            // Amounts elsewhere that are a share of textBoxX1 (flange, pressure, standard, reduced
+            // bore, valve) are recomputed from the new base.
+            comboBox06_SelectedIndexChanged(sender, e);
+            comboBox07_SelectedIndexChanged(sender, e);
+            comboBox08_SelectedIndexChanged(sender, e);
+            comboBox09_SelectedIndexChanged(sender, e);
+            comboBox21_SelectedIndexChanged(sender, e);
             CalculatePrice();
         }
 
@@ -758,8 +762,6 @@ namespace 涡街流量计选型软件
             {
                 case "螺纹连接":
                     {
-                        // Bores 3 and 4 have no case here, so textBoxX3 and the pressure list keep
-                        // what they had.
                         switch (comboBox01.Text.ToString())
                         {
                             case "32":
@@ -774,6 +776,8 @@ namespace 涡街流量计选型软件
                                 textBoxX3.Text = "300";
                                 SetPressure16();
                                 break;
+                            case "3":
+                            case "4":
                             case "6":
                                 textBoxX3.Text = "0";
                                 SetPressureRangeHigh();
@@ -852,6 +856,8 @@ namespace 涡街流量计选型软件
                     {
                         switch (comboBox01.Text.ToString())
                         {
+                            case "3":
+                            case "4":
                             case "6":
                                 textBoxX3.Text = "0";
                                 SetPressure06();

@@ -94,6 +94,16 @@ namespace FlowmeterSelection.Tests
                 Select(form, "comboBox01", "100");
                 Select(form, "comboBox07", "6.3MPa");
                 Assert.Equal("1341", Read(form, "textBoxX7"));
+                Select(form, "comboBox02", "0.5");
+                Assert.Equal("1609", Read(form, "textBoxX7"));
+
+                // A threaded bore 3 drops the flange fee and surcharge of the flanged bore 15.
+                Select(form, "comboBox01", "15");
+                Select(form, "comboBox03", "法兰连接");
+                Select(form, "comboBox07", "6.3MPa");
+                Select(form, "comboBox01", "3");
+                Assert.Equal("0", Read(form, "textBoxX3"));
+                Assert.Equal("0", Read(form, "textBoxX7"));
             }
         }
 
