@@ -1593,6 +1593,9 @@ namespace 涡街流量计选型软件
         {
             comboBox01.Items.Clear();
             comboBox02.Items.Clear();
+            comboBox03.Items.Clear();
+            comboBox04.Items.Clear();
+            comboBox09.Items.Clear();
             comboBox10.Items.Clear();
             comboBox11.Items.Clear();
             comboBox12.Items.Clear();
@@ -1640,6 +1643,7 @@ namespace 涡街流量计选型软件
         }
         public void LoadLimitedDiameterOptions()
         {
+            comboBox01.Items.Clear();
             comboBox01.Items.Add("20");
             comboBox01.Items.Add("25");
             comboBox01.Items.Add("32");
@@ -1656,6 +1660,7 @@ namespace 涡街流量计选型软件
         }
         public void kjall()
         {
+            comboBox01.Items.Clear();
             comboBox01.Items.Add("15");
             comboBox01.Items.Add("20");
             comboBox01.Items.Add("25");
@@ -1948,14 +1953,17 @@ namespace 涡街流量计选型软件
                         {
                             case "15":
                                 {
+                                    textBoxX3.Text = "0";
                                     break;
                                 }
                             case "20":
                                 {
+                                    textBoxX3.Text = "0";
                                     break;
                                 }
                             case "25":
                                 {
+                                    textBoxX3.Text = "0";
                                     break;
                                 }
                             case "32":
@@ -2121,6 +2129,7 @@ namespace 涡街流量计选型软件
                         this.textBoxX5.Text = Convert.ToString(-Math.Round(Convert.ToDouble(textBoxX1.Text) * 0.02, 0));
                         break;
                     }
+                case "无":
                 case "碳钢":
                     {
                         this.textBoxX5.Text = "0";
@@ -2171,6 +2180,7 @@ namespace 涡街流量计选型软件
             {
                 case "0.6MPa":
                     {
+                        this.textBoxX7.Text = "0";
                         break;
                     }
 
@@ -2476,7 +2486,8 @@ namespace 涡街流量计选型软件
                 case "外置温压补偿":
                     {
                         textBoxX14.Text = "0";
-                        comboBox18.Items.Add("毫伏压力传感器");
+                        if (!comboBox18.Items.Contains("毫伏压力传感器"))
+                            comboBox18.Items.Add("毫伏压力传感器");
                         comboBox18.SelectedItem = "毫伏压力传感器";
                         comboBox19.SelectedItem = "PT100";
                         break;

@@ -154,12 +154,31 @@ namespace FlowmeterSelection.Tests
             {
                 Check(form, "radioButton1");
                 Assert.Equal("50", Find<ComboBox>(form, "comboBox01").Text);
+                Assert.Equal("20 25 32 40 50 65 80 100 125 150 200 250 300",
+                    string.Join(" ", Find<ComboBox>(form, "comboBox01").Items.Cast<object>()));
                 Assert.Equal("5000", Read(form, "textBoxX29"));
                 Select(form, "comboBox01", "100");
                 Assert.Equal("6200", Read(form, "textBoxX29"));
                 Select(form, "comboBox22", "3");
                 Assert.Equal("18600", Read(form, "textBoxX28"));
                 Assert.Equal("16607", Read(form, "textBoxX22"));
+            }
+        }
+
+        [Fact]
+        public void VortexConnectionChangesResetTheirSurcharges()
+        {
+            using (var form = Open<VortexFlowQuoteForm>())
+            {
+                Check(form, "radioButton1");
+                Select(form, "comboBox01", "20");
+                Select(form, "comboBox07", "6.4MPa");
+                Assert.Equal("5940", Read(form, "textBoxX29"));
+                Select(form, "comboBox03", "快装连接");
+                Assert.Equal("4500", Read(form, "textBoxX29"));
+                Select(form, "comboBox03", "螺纹连接");
+                Select(form, "comboBox03", "法兰连接");
+                Assert.Equal("4620", Read(form, "textBoxX29"));
             }
         }
     }
