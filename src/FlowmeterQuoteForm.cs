@@ -199,7 +199,7 @@ namespace 涡街流量计选型软件
         }
 
         /// <summary>
-        /// Instrument options for presets T and M.
+        /// Instrument options for presets T and M and the free configuration.
         /// </summary>
         public void FillInstrumentOptions()//仪表类型
         {
