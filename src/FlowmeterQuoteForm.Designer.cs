@@ -1283,7 +1283,7 @@ namespace 涡街流量计选型软件
             this.Name = "FlowmeterQuoteForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "液体涡轮流量计选型报价软件";
-            this.Load += new System.EventHandler(this.lugb_Load);
+            this.Load += new System.EventHandler(this.FlowmeterQuoteForm_Load);
             this.groupPanel2.ResumeLayout(false);
             this.groupPanel2.PerformLayout();
             this.groupPanel1.ResumeLayout(false);

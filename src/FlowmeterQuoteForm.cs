@@ -7,8 +7,8 @@ namespace 涡街流量计选型软件
     public partial class FlowmeterQuoteForm : Form
     {
         /// <summary>
-        /// Multiplier applied to the component sum before rounding. It is 0 until lugb_Load sets it
-        /// to 1.
+        /// Multiplier applied to the component sum before rounding. It is 0 until
+        /// FlowmeterQuoteForm_Load sets it to 1.
         /// </summary>
         public double PriceRatio;
         /// <summary>
@@ -329,7 +329,7 @@ namespace 涡街流量计选型软件
         /// <summary>
         /// Bores 6, 10 and 300.
         /// </summary>
-        public void SetAccuracyOptions10()
+        public void SetAccuracy10To05()
         {
             comboBox02.Items.Clear();
             comboBox02.Items.Add("1.0");
@@ -340,7 +340,7 @@ namespace 涡街流量计选型软件
         /// <summary>
         /// Bores 15 to 250.
         /// </summary>
-        public void SetAccuracyOptions3()
+        public void SetAccuracy10To02()
         {
             comboBox02.Items.Clear();
             comboBox02.Items.Add("1.0");
@@ -383,23 +383,23 @@ namespace 涡街流量计选型软件
                 // The taxed unit price is the component sum times PriceRatio, rounded to whole
                 // units with Math.Round's default ties-to-even. With a sum of 2325 and ratio 1 it
                 // is 2325.
-                double a23 = Math.Round((a1 + a2 + a3 + a4 + a5 + a6 + a7 + a8 + a9 + a10 + a11 + a12 + a13 + a14
+                double unitPrice = Math.Round((a1 + a2 + a3 + a4 + a5 + a6 + a7 + a8 + a9 + a10 + a11 + a12 + a13 + a14
                     + a15 + a16 + a17 + a18 + a19 + a20 + a21) * PriceRatio, 0);
                 // ValueSum keeps the raw component sum, before PriceRatio and rounding.
                 ValueSum = (a1 + a2 + a3 + a4 + a5 + a6 + a7 + a8 + a9 + a10 + a11 + a12 + a13 + a14 + a15 + a16 + a17 + a18 + a19 + a20 + a21);
 
-                textBoxX29.Text = a23.ToString();
+                textBoxX29.Text = unitPrice.ToString();
                 textBoxX27.Text = Quantity.ToString();
                 // The untaxed unit price is the taxed unit price divided by 1.12 and rounded: 2325
                 // / 1.12 = 2075.89, giving 2076.
-                textBoxX26.Text = Convert.ToString(Math.Round(a23 / 1.12, 0));
-                // Not rounded again. a23 is whole and Quantity is one of the whole numbers 1 to
-                // 20, so the product is whole: 2325 × 3 = 6975.
-                textBoxX28.Text = Convert.ToString(a23 * Quantity);
+                textBoxX26.Text = Convert.ToString(Math.Round(unitPrice / 1.12, 0));
+                // Not rounded again. unitPrice is whole and Quantity is one of the whole numbers 1
+                // to 20, so the product is whole: 2325 × 3 = 6975.
+                textBoxX28.Text = Convert.ToString(unitPrice * Quantity);
                 // The untaxed total divides the taxed total, not the rounded untaxed unit price,
                 // so it can differ from textBoxX26 times Quantity. With a sum of 2010 and quantity
                 // 2: 4020 / 1.12 = 3589.29, giving 3589, while 1795 × 2 = 3590.
-                textBoxX22.Text = Convert.ToString(Math.Round(a23 * Quantity / 1.12, 0));
+                textBoxX22.Text = Convert.ToString(Math.Round(unitPrice * Quantity / 1.12, 0));
             }
             catch
             { }
@@ -434,7 +434,7 @@ namespace 涡街流量计选型软件
                 case "6":
                     {
                       
-                            SetAccuracyOptions10();
+                            SetAccuracy10To05();
                             SetThreadedConnections();
                             SetHighGradeBodyMaterials();
                        
@@ -443,7 +443,7 @@ namespace 涡街流量计选型软件
                 case "10":
                     {
                      
-                            SetAccuracyOptions10();
+                            SetAccuracy10To05();
                             SetThreadedConnections();
                             SetHighGradeBodyMaterials();
                   
@@ -452,7 +452,7 @@ namespace 涡街流量计选型软件
                 case "15":
                     {
                          
-                            SetAccuracyOptions3();
+                            SetAccuracy10To02();
                             SetThreadedConnections();
                             SetStandardBodyMaterials();
                         
@@ -461,7 +461,7 @@ namespace 涡街流量计选型软件
                 case "20":
                     {
                        
-                            SetAccuracyOptions3();
+                            SetAccuracy10To02();
                             SetThreadedConnections();
                             SetStandardBodyMaterials();
               
@@ -470,7 +470,7 @@ namespace 涡街流量计选型软件
                 case "25":
                     {
               
-                            SetAccuracyOptions3();
+                            SetAccuracy10To02();
                             SetThreadedConnections();
                             SetStandardBodyMaterials();
                      
@@ -479,7 +479,7 @@ namespace 涡街流量计选型软件
                 case "32":
                     {
                    
-                            SetAccuracyOptions3();
+                            SetAccuracy10To02();
                             SetAllConnectionOptions();
                  
                     }
@@ -487,7 +487,7 @@ namespace 涡街流量计选型软件
                 case "40":
                     {
                 
-                            SetAccuracyOptions3();
+                            SetAccuracy10To02();
                             SetAllConnectionOptions();
                     
                     }
@@ -495,7 +495,7 @@ namespace 涡街流量计选型软件
                 case "50":
                     {
                      
-                            SetAccuracyOptions3();
+                            SetAccuracy10To02();
                             SetAllConnectionOptions();
                      
                     }
@@ -503,7 +503,7 @@ namespace 涡街流量计选型软件
                 case "65":
                     {
                     
-                            SetAccuracyOptions3();
+                            SetAccuracy10To02();
                             SetFlangeConnectionOnly();
                   
                     }
@@ -511,7 +511,7 @@ namespace 涡街流量计选型软件
                 case "80":
                     {
                   
-                            SetAccuracyOptions3();
+                            SetAccuracy10To02();
                             SetFlangeConnectionOnly();
                   
                     }
@@ -519,7 +519,7 @@ namespace 涡街流量计选型软件
                 case "100":
                     {
                        
-                            SetAccuracyOptions3();
+                            SetAccuracy10To02();
                             SetFlangeConnectionOnly();
                       
                     }
@@ -527,7 +527,7 @@ namespace 涡街流量计选型软件
                 case "125":
                     {
                        
-                            SetAccuracyOptions3();
+                            SetAccuracy10To02();
                             SetFlangeConnectionOnly();
                      
                     }
@@ -535,7 +535,7 @@ namespace 涡街流量计选型软件
                 case "150":
                     {
                        
-                            SetAccuracyOptions3();
+                            SetAccuracy10To02();
                             SetFlangeConnectionOnly();
                        
                     }
@@ -543,7 +543,7 @@ namespace 涡街流量计选型软件
                 case "200":
                     {
                       
-                            SetAccuracyOptions3();
+                            SetAccuracy10To02();
                             SetFlangeConnectionOnly();
                       
                     }
@@ -551,14 +551,14 @@ namespace 涡街流量计选型软件
                 case "250":
                     {
                         
-                            SetAccuracyOptions3();
+                            SetAccuracy10To02();
                             SetFlangeConnectionOnly();
                      }
                     break;
                 case "300":
                     {
                        
-                            SetAccuracyOptions10();
+                            SetAccuracy10To05();
                             SetFlangeConnectionOnly();
                       
                     }
@@ -575,9 +575,9 @@ namespace 涡街流量计选型软件
             // comboBox21_SelectedIndexChanged run again. A valve price derived from textBoxX1 then
             // follows the base price just set for the new bore. If the saved text is "无", or is
             // not in the list, the second assignment changes nothing.
-            string a1=comboBox21.Text.ToString();
+            string valve=comboBox21.Text.ToString();
             comboBox21.SelectedItem = "无";
-            comboBox21.SelectedItem = a1;
+            comboBox21.SelectedItem = valve;
         }
 
         private void comboBox02_SelectedIndexChanged(object sender, EventArgs e)//精度
@@ -1624,7 +1624,7 @@ namespace 涡街流量计选型软件
             CalculatePrice();
         }
 
-        private void lugb_Load(object sender, EventArgs e)
+        private void FlowmeterQuoteForm_Load(object sender, EventArgs e)
         {
             // Selecting the quantity runs CalculatePrice while PriceRatio is still 0. At load
             // every price box is empty, so that run throws and is discarded, and the ratio is 1

@@ -1479,7 +1479,7 @@ namespace 涡街流量计选型软件
         public double reservedTotal;
         public string modelCode;
         public string powerCode;//电源选择
-        public string shuc;//输出
+        public string outputCode;//输出
         public string sumText;//总价自己计算
         public int selectionIndex = 0;
         private System.Windows.Forms.Label label30;
@@ -1658,7 +1658,7 @@ namespace 涡街流量计选型软件
             comboBox01.Items.Add("250");
             comboBox01.Items.Add("300");
         }
-        public void kjall()
+        public void LoadAllDiameterOptions()
         {
             comboBox01.Items.Clear();
             comboBox01.Items.Add("15");
@@ -1732,40 +1732,40 @@ namespace 涡街流量计选型软件
         {
             try
             {
-                double b4 = Convert.ToDouble(textBoxX1.Text.ToString());
-                    double b5 = Convert.ToDouble(this.textBoxX2.Text.ToString());
-                    double b6 = Convert.ToDouble(this.textBoxX3.Text.ToString());
-                    double b7 = Convert.ToDouble(this.textBoxX4.Text.ToString());
-                    double b8 = Convert.ToDouble(this.textBoxX5.Text.ToString());                
-                    double b9 = Convert.ToDouble(this.textBoxX6.Text.ToString());
-                    double b10 = Convert.ToDouble(this.textBoxX7.Text.ToString());
-                    double b11 = Convert.ToDouble(this.textBoxX8.Text.ToString());                   
-                    double b12 = Convert.ToDouble(this.textBoxX9.Text.ToString());
-                    double b13 = Convert.ToDouble(this.textBoxX10.Text.ToString());
+                double a1 = Convert.ToDouble(textBoxX1.Text.ToString());
+                    double a2 = Convert.ToDouble(this.textBoxX2.Text.ToString());
+                    double a3 = Convert.ToDouble(this.textBoxX3.Text.ToString());
+                    double a4 = Convert.ToDouble(this.textBoxX4.Text.ToString());
+                    double a5 = Convert.ToDouble(this.textBoxX5.Text.ToString());                
+                    double a6 = Convert.ToDouble(this.textBoxX6.Text.ToString());
+                    double a7 = Convert.ToDouble(this.textBoxX7.Text.ToString());
+                    double a8 = Convert.ToDouble(this.textBoxX8.Text.ToString());                   
+                    double a9 = Convert.ToDouble(this.textBoxX9.Text.ToString());
+                    double a10 = Convert.ToDouble(this.textBoxX10.Text.ToString());
                     
-                    double b14 = Convert.ToDouble(this.textBoxX11.Text.ToString());
-                    double b15 = Convert.ToDouble(this.textBoxX12.Text.ToString());
-                    double b16 = Convert.ToDouble(this.textBoxX13.Text.ToString());
+                    double a11 = Convert.ToDouble(this.textBoxX11.Text.ToString());
+                    double a12 = Convert.ToDouble(this.textBoxX12.Text.ToString());
+                    double a13 = Convert.ToDouble(this.textBoxX13.Text.ToString());
                     
-                    double b17 = Convert.ToDouble(this.textBoxX14.Text.ToString());
-                    double b18 = Convert.ToDouble(this.textBoxX15.Text.ToString());
-                    double b19 = Convert.ToDouble(this.textBoxX16.Text.ToString());
+                    double a14 = Convert.ToDouble(this.textBoxX14.Text.ToString());
+                    double a15 = Convert.ToDouble(this.textBoxX15.Text.ToString());
+                    double a16 = Convert.ToDouble(this.textBoxX16.Text.ToString());
                     
-                    double b20 = Convert.ToDouble(this.textBoxX17.Text.ToString());
-                    double b21 = Convert.ToDouble(this.textBoxX18.Text.ToString());
-                    double b22 = Convert.ToDouble(this.textBoxX19.Text.ToString());
+                    double a17 = Convert.ToDouble(this.textBoxX17.Text.ToString());
+                    double a18 = Convert.ToDouble(this.textBoxX18.Text.ToString());
+                    double a19 = Convert.ToDouble(this.textBoxX19.Text.ToString());
                     
-                    double b23 = Convert.ToDouble(this.textBoxX20.Text.ToString());
-                    double b24 = Convert.ToDouble(this.textBoxX21.Text.ToString());
-                    double b244=Math.Round((b4 + b5 + b6 + b7 + b8 + b9 + b10 + b11 + b12 + b13 + b14 + b15 + b16 + b17 + b18 + b19 + b20 + b21 + b22 + b23 + b24) * scaleFactor, 0);
-                    double mjs = b4 + b5 + b6 + b7 + b8 + b9 + b10 + b11 + b12 + b13 + b14 + b15 + b16 + b17 + b18 + b19 + b20 + b21 + b22 + b23 + b24;//计算底价
-                    this.textBoxX29.Text = b244.ToString();
+                    double a20 = Convert.ToDouble(this.textBoxX20.Text.ToString());
+                    double a21 = Convert.ToDouble(this.textBoxX21.Text.ToString());
+                    double unitPrice=Math.Round((a1 + a2 + a3 + a4 + a5 + a6 + a7 + a8 + a9 + a10 + a11 + a12 + a13 + a14 + a15 + a16 + a17 + a18 + a19 + a20 + a21) * scaleFactor, 0);
+                    double componentSum = a1 + a2 + a3 + a4 + a5 + a6 + a7 + a8 + a9 + a10 + a11 + a12 + a13 + a14 + a15 + a16 + a17 + a18 + a19 + a20 + a21;//计算底价
+                    this.textBoxX29.Text = unitPrice.ToString();
                     this.textBoxX27.Text = quantity.ToString();
-                    this.textBoxX26.Text = Convert.ToString(Math.Round((Convert.ToDouble(b244) / 1.12), 0));
-                    this.textBoxX28.Text = Convert.ToString(b244 * quantity);
-                    this.textBoxX22.Text = Convert.ToString(Math.Round((Convert.ToDouble(b244) * quantity / 1.12), 0));
+                    this.textBoxX26.Text = Convert.ToString(Math.Round((Convert.ToDouble(unitPrice) / 1.12), 0));
+                    this.textBoxX28.Text = Convert.ToString(unitPrice * quantity);
+                    this.textBoxX22.Text = Convert.ToString(Math.Round((Convert.ToDouble(unitPrice) * quantity / 1.12), 0));
 
-                    sumText = mjs.ToString();
+                    sumText = componentSum.ToString();
             }
             catch { }
         }
@@ -2351,7 +2351,7 @@ namespace 涡街流量计选型软件
                         comboBox13.Items.Add("24VDC");
                         comboBox13.SelectedItem = "24VDC";
                         this.textBoxX12.Text = "50";
-                        shuc = "1";
+                        outputCode = "1";
                         break;
                     }
                 case "三线电流":
@@ -2360,7 +2360,7 @@ namespace 涡街流量计选型软件
                         comboBox13.Items.Add("3.6V+24VDC双供电");
                         comboBox13.SelectedItem = "3.6V+24VDC双供电";
                         this.textBoxX12.Text = "150";
-                        shuc = "2";
+                        outputCode = "2";
                         break;
                     }
                 case "三线脉冲":
@@ -2372,7 +2372,7 @@ namespace 涡街流量计选型软件
                             comboBox13.Items.Add("24VDC");
                             comboBox13.SelectedItem = "24VDC";
                             this.textBoxX12.Text = "0";
-                            shuc = "3";
+                            outputCode = "3";
                     
                         }
                         else
@@ -2380,7 +2380,7 @@ namespace 涡街流量计选型软件
                             comboBox13.Items.Add("3.6V+24VDC双供电");
                             comboBox13.SelectedItem = "3.6V+24VDC双供电";
                             this.textBoxX12.Text = "150";
-                            shuc = "3";
+                            outputCode = "3";
                         }
                         break;
                     }
@@ -2390,7 +2390,7 @@ namespace 涡街流量计选型软件
                         comboBox13.Items.Add("3.6V+24VDC双供电");
                         comboBox13.SelectedItem = "3.6V+24VDC双供电";
                         this.textBoxX12.Text = "50";
-                        shuc = "4";
+                        outputCode = "4";
                         break;
                     }
                 case "电流＋HART通讯":
@@ -2399,7 +2399,7 @@ namespace 涡街流量计选型软件
                         comboBox13.Items.Add("24VDC");
                         comboBox13.SelectedItem = "24VDC";
                         this.textBoxX12.Text = "50";
-                        shuc = "6";
+                        outputCode = "6";
 
                         break;
                     }
@@ -2410,7 +2410,7 @@ namespace 涡街流量计选型软件
                         comboBox13.Items.Add("3.6V+24VDC双供电");
                         comboBox13.SelectedItem = "3.6V+24VDC双供电";
                         this.textBoxX12.Text = "50";
-                        shuc = "6";
+                        outputCode = "6";
                         break;
                     }
                 case "三线电流加485通讯":
@@ -2419,7 +2419,7 @@ namespace 涡街流量计选型软件
                         comboBox13.Items.Add("3.6V+24VDC双供电");
                         comboBox13.SelectedItem = "3.6V+24VDC双供电";
                         this.textBoxX12.Text = "150";
-                        shuc = "7";
+                        outputCode = "7";
                         break;
                     }
                 case "无输出":
@@ -2428,7 +2428,7 @@ namespace 涡街流量计选型软件
                         comboBox13.Items.Add("3.6V电池");
                         comboBox13.SelectedItem = "3.6V电池";
                         this.textBoxX12.Text = "0";
-                        shuc = "0";
+                        outputCode = "0";
                         break;
 
                     }
@@ -2723,7 +2723,7 @@ namespace 涡街流量计选型软件
         {
             this.ClearSelectionOptions();
             this.LoadBaseOptions();
-            this.kjall();
+            this.LoadAllDiameterOptions();
             this.LoadMeterOptions();
             comboBox01.SelectedItem = "50";
             comboBox02.SelectedItem = "<160℃";
@@ -2753,7 +2753,7 @@ namespace 涡街流量计选型软件
         {
             this.ClearSelectionOptions();
             this.LoadBaseOptions();
-            this.kjall();
+            this.LoadAllDiameterOptions();
             this.LoadMeterOptions();
             comboBox01.SelectedItem = "50";
             comboBox02.SelectedItem = "<160℃";
@@ -2789,7 +2789,7 @@ namespace 涡街流量计选型软件
         {
             this.ClearSelectionOptions();
             this.LoadBaseOptions();
-            this.kjall();
+            this.LoadAllDiameterOptions();
             this.LoadMeterOptions();
             comboBox01.SelectedItem = "50";
             comboBox02.SelectedItem = "<250℃";
@@ -2819,7 +2819,7 @@ namespace 涡街流量计选型软件
         {
             this.ClearSelectionOptions();
             this.LoadBaseOptions();
-            this.kjall();
+            this.LoadAllDiameterOptions();
             this.LoadMeterOptions();
             comboBox01.SelectedItem = "50";
             comboBox02.SelectedItem = "<160℃";
@@ -2854,7 +2854,7 @@ namespace 涡街流量计选型软件
         {
             this.ClearSelectionOptions();
             this.LoadBaseOptions();
-            this.kjall();
+            this.LoadAllDiameterOptions();
             this.LoadMeterOptions();
             comboBox01.SelectedItem = "50";
             comboBox02.SelectedItem = "<250℃";
@@ -2940,7 +2940,7 @@ namespace 涡街流量计选型软件
         {
             this.ClearSelectionOptions();
             this.LoadBaseOptions();
-            this.kjall();
+            this.LoadAllDiameterOptions();
             this.LoadMeterOptions();
             comboBox01.SelectedItem = "50";
             comboBox02.SelectedItem = "<160℃";
@@ -3001,10 +3001,10 @@ namespace 涡街流量计选型软件
 
         private void textBox14_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int asicc = e.KeyChar;
-            if ((asicc >= 48 && asicc <= 57) || asicc == 8 || asicc == 46)
+            int ascii = e.KeyChar;
+            if ((ascii >= 48 && ascii <= 57) || ascii == 8 || ascii == 46)
             {
-                if (sender != null && sender is System.Windows.Forms.TextBox && asicc == 46)
+                if (sender != null && sender is System.Windows.Forms.TextBox && ascii == 46)
                 {
                     if (((System.Windows.Forms.TextBox)sender).Text.IndexOf(".") < 0)
                         e.Handled = false;
