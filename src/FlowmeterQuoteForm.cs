@@ -359,27 +359,27 @@ namespace 涡街流量计选型软件
         {
             try
             {
-                double a1 = Convert.ToDouble(textBoxX1.Text.ToString());
-                double a2 = Convert.ToDouble(textBoxX2.Text.ToString());
-                double a3 = Convert.ToDouble(textBoxX3.Text.ToString());
-                double a4 = Convert.ToDouble(textBoxX4.Text.ToString());
-                double a5 = Convert.ToDouble(textBoxX5.Text.ToString());
-                double a6 = Convert.ToDouble(textBoxX6.Text.ToString());
-                double a7 = Convert.ToDouble(textBoxX7.Text.ToString());
-                double a8 = Convert.ToDouble(textBoxX8.Text.ToString());
-                double a9 = Convert.ToDouble(textBoxX9.Text.ToString());
-                double a10 = Convert.ToDouble(textBoxX10.Text.ToString());
-                double a11 = Convert.ToDouble(textBoxX11.Text.ToString());
-                double a12 = Convert.ToDouble(textBoxX12.Text.ToString());
-                double a13 = Convert.ToDouble(textBoxX13.Text.ToString());
-                double a14 = Convert.ToDouble(textBoxX14.Text.ToString());
-                double a15 = Convert.ToDouble(textBoxX15.Text.ToString());
-                double a16 = Convert.ToDouble(textBoxX16.Text.ToString());
-                double a17 = Convert.ToDouble(textBoxX17.Text.ToString());
-                double a18 = Convert.ToDouble(textBoxX18.Text.ToString());
-                double a19 = Convert.ToDouble(textBoxX19.Text.ToString());
-                double a20 = Convert.ToDouble(textBoxX20.Text.ToString());
-                double a21 = Convert.ToDouble(textBoxX21.Text.ToString());
+                double a1 = Convert.ToDouble(textBoxX1.Text);
+                double a2 = Convert.ToDouble(textBoxX2.Text);
+                double a3 = Convert.ToDouble(textBoxX3.Text);
+                double a4 = Convert.ToDouble(textBoxX4.Text);
+                double a5 = Convert.ToDouble(textBoxX5.Text);
+                double a6 = Convert.ToDouble(textBoxX6.Text);
+                double a7 = Convert.ToDouble(textBoxX7.Text);
+                double a8 = Convert.ToDouble(textBoxX8.Text);
+                double a9 = Convert.ToDouble(textBoxX9.Text);
+                double a10 = Convert.ToDouble(textBoxX10.Text);
+                double a11 = Convert.ToDouble(textBoxX11.Text);
+                double a12 = Convert.ToDouble(textBoxX12.Text);
+                double a13 = Convert.ToDouble(textBoxX13.Text);
+                double a14 = Convert.ToDouble(textBoxX14.Text);
+                double a15 = Convert.ToDouble(textBoxX15.Text);
+                double a16 = Convert.ToDouble(textBoxX16.Text);
+                double a17 = Convert.ToDouble(textBoxX17.Text);
+                double a18 = Convert.ToDouble(textBoxX18.Text);
+                double a19 = Convert.ToDouble(textBoxX19.Text);
+                double a20 = Convert.ToDouble(textBoxX20.Text);
+                double a21 = Convert.ToDouble(textBoxX21.Text);
                 // The taxed unit price is the component sum times PriceRatio, rounded to whole
                 // units with Math.Round's default ties-to-even. With a sum of 2325 and ratio 1 it
                 // is 2325.
@@ -411,7 +411,7 @@ namespace 涡街流量计选型软件
             // textBoxX1 and recomputes the amounts that are a share of it. The connection setter
             // then selects a pressure level, and a flange pressure surcharge is a share of
             // textBoxX1.
-            switch (comboBox01.Text.ToString())
+            switch (comboBox01.Text)
             {
                 case "3":
                     {       
@@ -575,7 +575,7 @@ namespace 涡街流量计选型软件
             // comboBox21_SelectedIndexChanged run again. A valve price derived from textBoxX1 then
             // follows the base price just set for the new bore. If the saved text is "无", or is
             // not in the list, the second assignment changes nothing.
-            string valve=comboBox21.Text.ToString();
+            string valve=comboBox21.Text;
             comboBox21.SelectedItem = "无";
             comboBox21.SelectedItem = valve;
         }
@@ -590,7 +590,7 @@ namespace 涡街流量计选型软件
             }
             else if (comboBox02.Text == "1.0")
             {
-                switch (comboBox01.Text.ToString())
+                switch (comboBox01.Text)
                 {
                     case "6":
                         textBoxX1.Text = "1125";
@@ -646,7 +646,7 @@ namespace 涡街流量计选型软件
             }
             else if (comboBox02.Text == "0.5")
             {
-                switch (comboBox01.Text.ToString())
+                switch (comboBox01.Text)
                 {
                     case "6":
                         textBoxX1.Text = "1270";
@@ -702,7 +702,7 @@ namespace 涡街流量计选型软件
             {
                 // Of the listed accuracies, only "0.2" reaches here. It is offered for bores 15 to
                 // 250.
-                switch (comboBox01.Text.ToString())
+                switch (comboBox01.Text)
                 {
                     case "15":
                         textBoxX1.Text = "2153";
@@ -758,11 +758,11 @@ namespace 涡街流量计选型软件
 
         private void comboBox03_SelectedIndexChanged(object sender, EventArgs e)//连接方式
         {
-            switch (comboBox03.Text.ToString())
+            switch (comboBox03.Text)
             {
                 case "螺纹连接":
                     {
-                        switch (comboBox01.Text.ToString())
+                        switch (comboBox01.Text)
                         {
                             case "32":
                                 textBoxX3.Text = "300";
@@ -809,7 +809,7 @@ namespace 涡街流量计选型软件
 
                 case "法兰连接":
                     {
-                        switch (comboBox01.Text.ToString())
+                        switch (comboBox01.Text)
                         {
                             case "3":
                                 textBoxX3.Text = "300";
@@ -854,7 +854,7 @@ namespace 涡街流量计选型软件
                     break;
                 case "快装连接":
                     {
-                        switch (comboBox01.Text.ToString())
+                        switch (comboBox01.Text)
                         {
                             case "3":
                             case "4":
@@ -909,7 +909,7 @@ namespace 涡街流量计选型软件
             // up hold SUS304 alone. So the default case is not reached from these lists.
             if (comboBox04.Text == "SUS316L")
             {
-                switch (comboBox01.Text.ToString())
+                switch (comboBox01.Text)
                 {
                     case "3":
                         textBoxX4.Text = "200";
@@ -955,7 +955,7 @@ namespace 涡街流量计选型软件
         {
             if (comboBox05.Text == "SUS329J1")
             {
-                switch (comboBox01.Text.ToString())
+                switch (comboBox01.Text)
                 {
                     case "3":
                         textBoxX5.Text = "300";
@@ -1018,7 +1018,7 @@ namespace 涡街流量计选型软件
                     }
                     break;
                 case "螺纹连接":
-                    switch (comboBox07.Text.ToString())
+                    switch (comboBox07.Text)
                     {
                         // Threaded connection: no surcharge up to 6.3MPa, then fixed amounts of
                         // 1000 to 1600.
@@ -1059,7 +1059,7 @@ namespace 涡街流量计选型软件
                         // free up to bore 100 and 4.0MPa is free up to bore 50. From 6.3MPa to
                         // 42MPa the share is 30%, 50%, 80%, 100% and 120%. Example: base 4470
                         // (bore 100, accuracy 1.0) at 6.3MPa gives 1341.
-                        switch (comboBox07.Text.ToString())
+                        switch (comboBox07.Text)
                         {
                             case "0.6MPa":
                                 textBoxX7.Text = "0";
@@ -1159,7 +1159,7 @@ namespace 涡街流量计选型软件
             // Selecting in comboBox12 here runs its handler. That handler fills and selects the
             // supply list comboBox13, whose handler then runs too, so one change recalculates
             // several times along the chain.
-            switch (comboBox11.Text.ToString())
+            switch (comboBox11.Text)
             {
                 // This case fills comboBox12 without selecting in it. Preset T selects "无输出"
                 // itself right afterwards.
@@ -1213,7 +1213,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox12_SelectedIndexChanged(object sender, EventArgs e)//输出信号
         {
-            switch (comboBox12.Text.ToString())
+            switch (comboBox12.Text)
             {
                 case "两线电流":
                     comboBox13.Items.Clear();
@@ -1298,7 +1298,7 @@ namespace 涡街流量计选型软件
        
         private void comboBox14_SelectedIndexChanged(object sender, EventArgs e)//补偿方式
         {
-            switch (comboBox14.Text.ToString())
+            switch (comboBox14.Text)
             {
                 case "外部补偿":
                     textBoxX14.Text = "0";
@@ -1326,7 +1326,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox15_SelectedIndexChanged(object sender, EventArgs e)//仪表选型
         {
-            switch (comboBox15.Text.ToString())
+            switch (comboBox15.Text)
             {
                 case "无":
                     {
@@ -1376,7 +1376,7 @@ namespace 涡街流量计选型软件
        
         private void comboBox16_SelectedIndexChanged(object sender, EventArgs e)//仪表输出
         {
-            switch (comboBox16.Text.ToString())
+            switch (comboBox16.Text)
             {
                 case "无":
                     textBoxX16.Text = "0";
@@ -1404,7 +1404,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox17_SelectedIndexChanged(object sender, EventArgs e)//报警方式
         {
-            switch (comboBox17.Text.ToString())
+            switch (comboBox17.Text)
             {
                 case "无":
                     textBoxX17.Text = "0";
@@ -1429,7 +1429,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox18_SelectedIndexChanged(object sender, EventArgs e)//压力仪表
         {
-            switch (comboBox18.Text.ToString())
+            switch (comboBox18.Text)
             {
                 case "无":
                     textBoxX18.Text = "0";
@@ -1448,7 +1448,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox19_SelectedIndexChanged(object sender, EventArgs e)//温度仪表
         {
-            switch (comboBox19.Text.ToString())
+            switch (comboBox19.Text)
             {
                 case "无":
                     textBoxX19.Text = "0";
@@ -1464,7 +1464,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox20_SelectedIndexChanged(object sender, EventArgs e)//仪表箱
         {
-            switch (comboBox20.Text.ToString())
+            switch (comboBox20.Text)
             {
                 case "无":
                     textBoxX20.Text = "0";
@@ -1487,7 +1487,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox21_SelectedIndexChanged(object sender, EventArgs e)//配套阀门
         {
-            switch (comboBox21.Text.ToString())
+            switch (comboBox21.Text)
             {
                 case "无":
                     textBoxX21.Text = "0";
@@ -1496,16 +1496,16 @@ namespace 涡街流量计选型软件
                     // Electric control valve: base price plus 2000. The base is parsed as an
                     // integer, and the base texts set by the accuracy handler are whole numbers.
                     // Base 2325 gives 4325.
-                    textBoxX21.Text = Convert.ToString(Convert.ToInt32(textBoxX1.Text.ToString()) + 2000);
+                    textBoxX21.Text = Convert.ToString(Convert.ToInt32(textBoxX1.Text) + 2000);
                     break;
                 case "气动阀":
                     // 20% of the base plus a fixed part, not rounded. Base 2010 gives 902.
-                    textBoxX21.Text = Convert.ToString((Convert.ToDouble(textBoxX1.Text.ToString()) * 0.2 + 500));
+                    textBoxX21.Text = Convert.ToString((Convert.ToDouble(textBoxX1.Text) * 0.2 + 500));
                     break;
                 case "电磁阀":
                     // Same share as the pneumatic valve with a smaller fixed part. Base 2010 gives
                     // 502.
-                    textBoxX21.Text = Convert.ToString((Convert.ToDouble(textBoxX1.Text.ToString()) * 0.2 + 100));
+                    textBoxX21.Text = Convert.ToString((Convert.ToDouble(textBoxX1.Text) * 0.2 + 100));
                     break;
                 default:
 

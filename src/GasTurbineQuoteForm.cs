@@ -164,7 +164,7 @@ namespace 涡街流量计选型软件
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Sizes 15 and 25 allow only accuracy 2.5. The other sizes allow 1.0, 1.5 and 2.5.
-            switch (comboBox1.Text.ToString())
+            switch (comboBox1.Text)
             {
                 case "15":                    
                     textBoxX1.Text = "3500"; SetAccuracyOptionsSingle(); break;
@@ -187,7 +187,7 @@ namespace 涡街流量计选型软件
                 case "300":
                     textBoxX1.Text = "38000"; SetAccuracyOptionsTriple(); break;
             }
-            textBoxX21.Text = comboBox1.Text.ToString();
+            textBoxX21.Text = comboBox1.Text;
             // Quantity and discount go back to 1 and list price before recalculating. A size
             // change therefore drops any earlier discount.
             comboBox10.SelectedItem = "1";
@@ -199,8 +199,7 @@ namespace 涡街流量计选型软件
         //精度
         private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string s = comboBox2.Text.ToString();
-            switch (s)
+            switch (comboBox2.Text)
             {
                 case "1.0":  textBoxX22.Text = "C"; break;
                 case "1.5":  textBoxX22.Text = "B"; break;
@@ -261,8 +260,7 @@ namespace 涡街流量计选型软件
                 //补偿方式
         private void comboBox4_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string s = comboBox4.Text.ToString();
-            switch (s)
+            switch (comboBox4.Text)
             {
                 case "无补偿":
             textBoxX4.Text = "0";
@@ -289,7 +287,7 @@ namespace 涡街流量计选型软件
         {
             // The output choice limits which power supplies are offered. Selecting the power item
             // runs comboBox6's handler, which sets the power price and code.
-            switch (comboBox5.Text.ToString())
+            switch (comboBox5.Text)
             {
                 case "无输出":
                     textBoxX5.Text = "0"; SetPowerOptionsBatteryOnly(); textBoxX25.Text = "0"; break;
@@ -310,8 +308,7 @@ namespace 涡街流量计选型软件
         //供电电源
         private void comboBox6_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string s = comboBox6.SelectedItem.ToString();
-            switch (s)
+            switch (comboBox6.SelectedItem.ToString())
             {
                 case "3.6V电池":
             textBoxX6.Text = "0";
@@ -332,7 +329,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox7_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (comboBox7.Text.ToString())
+            switch (comboBox7.Text)
             {
                 case "XSJC流量积算仪":                    
                     // Selecting the integrator forces the no-display layout. That layout rebuilds
@@ -367,7 +364,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox8_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (comboBox8.Text.ToString())
+            switch (comboBox8.Text)
             {
                 // In the code, external is 2, internal is 1 and none is 0. Only external adds a
                 // price.
@@ -390,7 +387,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox9_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (comboBox9.Text.ToString())
+            switch (comboBox9.Text)
             {
                 case "外置温度传感器":
                     textBoxX9.Text = "300";
@@ -414,7 +411,7 @@ namespace 涡街流量计选型软件
         {
             // CalculatePrices reads the quantity from textBoxX12, so that box must be set before
             // the recalculation.
-            textBoxX12.Text = comboBox10.Text.ToString();
+            textBoxX12.Text = comboBox10.Text;
             CalculatePrices();
             BuildModelCode();
         }       
@@ -433,7 +430,7 @@ namespace 涡街流量计选型软件
                 // leaves the text selected so it can be copied by hand.
                 Clipboard.Clear();//清空剪贴板
 
-                Clipboard.SetText(textBoxX15.Text.ToString());//将型号框中的值复制到剪贴板
+                Clipboard.SetText(textBoxX15.Text);//将型号框中的值复制到剪贴板
                 MessageBox.Show("选型数据已复制");
             }
             catch
@@ -445,8 +442,7 @@ namespace 涡街流量计选型软件
         }
         private void comboBox11_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string s = comboBox11.Text.ToString();
-            switch (s)
+            switch (comboBox11.Text)
             {
                 case "面价":
                     DiscountFactor = 1.0;

@@ -1732,38 +1732,38 @@ namespace 涡街流量计选型软件
         {
             try
             {
-                double a1 = Convert.ToDouble(textBoxX1.Text.ToString());
-                    double a2 = Convert.ToDouble(this.textBoxX2.Text.ToString());
-                    double a3 = Convert.ToDouble(this.textBoxX3.Text.ToString());
-                    double a4 = Convert.ToDouble(this.textBoxX4.Text.ToString());
-                    double a5 = Convert.ToDouble(this.textBoxX5.Text.ToString());                
-                    double a6 = Convert.ToDouble(this.textBoxX6.Text.ToString());
-                    double a7 = Convert.ToDouble(this.textBoxX7.Text.ToString());
-                    double a8 = Convert.ToDouble(this.textBoxX8.Text.ToString());                   
-                    double a9 = Convert.ToDouble(this.textBoxX9.Text.ToString());
-                    double a10 = Convert.ToDouble(this.textBoxX10.Text.ToString());
+                double a1 = Convert.ToDouble(textBoxX1.Text);
+                    double a2 = Convert.ToDouble(this.textBoxX2.Text);
+                    double a3 = Convert.ToDouble(this.textBoxX3.Text);
+                    double a4 = Convert.ToDouble(this.textBoxX4.Text);
+                    double a5 = Convert.ToDouble(this.textBoxX5.Text);                
+                    double a6 = Convert.ToDouble(this.textBoxX6.Text);
+                    double a7 = Convert.ToDouble(this.textBoxX7.Text);
+                    double a8 = Convert.ToDouble(this.textBoxX8.Text);                   
+                    double a9 = Convert.ToDouble(this.textBoxX9.Text);
+                    double a10 = Convert.ToDouble(this.textBoxX10.Text);
                     
-                    double a11 = Convert.ToDouble(this.textBoxX11.Text.ToString());
-                    double a12 = Convert.ToDouble(this.textBoxX12.Text.ToString());
-                    double a13 = Convert.ToDouble(this.textBoxX13.Text.ToString());
+                    double a11 = Convert.ToDouble(this.textBoxX11.Text);
+                    double a12 = Convert.ToDouble(this.textBoxX12.Text);
+                    double a13 = Convert.ToDouble(this.textBoxX13.Text);
                     
-                    double a14 = Convert.ToDouble(this.textBoxX14.Text.ToString());
-                    double a15 = Convert.ToDouble(this.textBoxX15.Text.ToString());
-                    double a16 = Convert.ToDouble(this.textBoxX16.Text.ToString());
+                    double a14 = Convert.ToDouble(this.textBoxX14.Text);
+                    double a15 = Convert.ToDouble(this.textBoxX15.Text);
+                    double a16 = Convert.ToDouble(this.textBoxX16.Text);
                     
-                    double a17 = Convert.ToDouble(this.textBoxX17.Text.ToString());
-                    double a18 = Convert.ToDouble(this.textBoxX18.Text.ToString());
-                    double a19 = Convert.ToDouble(this.textBoxX19.Text.ToString());
+                    double a17 = Convert.ToDouble(this.textBoxX17.Text);
+                    double a18 = Convert.ToDouble(this.textBoxX18.Text);
+                    double a19 = Convert.ToDouble(this.textBoxX19.Text);
                     
-                    double a20 = Convert.ToDouble(this.textBoxX20.Text.ToString());
-                    double a21 = Convert.ToDouble(this.textBoxX21.Text.ToString());
+                    double a20 = Convert.ToDouble(this.textBoxX20.Text);
+                    double a21 = Convert.ToDouble(this.textBoxX21.Text);
                     double unitPrice=Math.Round((a1 + a2 + a3 + a4 + a5 + a6 + a7 + a8 + a9 + a10 + a11 + a12 + a13 + a14 + a15 + a16 + a17 + a18 + a19 + a20 + a21) * scaleFactor, 0);
                     double componentSum = a1 + a2 + a3 + a4 + a5 + a6 + a7 + a8 + a9 + a10 + a11 + a12 + a13 + a14 + a15 + a16 + a17 + a18 + a19 + a20 + a21;//计算底价
                     this.textBoxX29.Text = unitPrice.ToString();
                     this.textBoxX27.Text = quantity.ToString();
-                    this.textBoxX26.Text = Convert.ToString(Math.Round((Convert.ToDouble(unitPrice) / 1.12), 0));
+                    this.textBoxX26.Text = Convert.ToString(Math.Round((unitPrice / 1.12), 0));
                     this.textBoxX28.Text = Convert.ToString(unitPrice * quantity);
-                    this.textBoxX22.Text = Convert.ToString(Math.Round((Convert.ToDouble(unitPrice) * quantity / 1.12), 0));
+                    this.textBoxX22.Text = Convert.ToString(Math.Round((unitPrice * quantity / 1.12), 0));
 
                     sumText = componentSum.ToString();
             }
@@ -1777,7 +1777,7 @@ namespace 涡街流量计选型软件
         private void comboBox01_SelectedIndexChanged(object sender, EventArgs e)
         {
            
-            switch (comboBox01.Text.ToString())
+            switch (comboBox01.Text)
             {
                 case "15":
                     {
@@ -1898,8 +1898,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox03_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string ss = comboBox03.Text.ToString();
-            switch (ss)
+            switch (comboBox03.Text)
             {
                 case "法兰卡装":
                     {
@@ -1948,8 +1947,7 @@ namespace 涡街流量计选型软件
 
                 case "法兰连接":
                     {
-                        string s1 = comboBox01.Text.ToString();
-                        switch (s1)
+                        switch (comboBox01.Text)
                         {
                             case "15":
                                 {
@@ -2049,8 +2047,7 @@ namespace 涡街流量计选型软件
                     }
                 case "快装连接":
                     {
-                        string s2 = comboBox01.Text.ToString();
-                        switch (s2)
+                        switch (comboBox01.Text)
                         {
                             case "15":
                                 {
@@ -2106,11 +2103,11 @@ namespace 涡街流量计选型软件
         {
             if (comboBox04.Text == "SUS321")
             {
-                textBoxX4.Text = Convert.ToString(Math.Round((Convert.ToDouble(textBoxX1.Text.ToString()) * 0.1), 0));
+                textBoxX4.Text = Convert.ToString(Math.Round((Convert.ToDouble(textBoxX1.Text) * 0.1), 0));
             }
             else if (comboBox04.Text == "SUS316L")
             {
-                textBoxX4.Text = Convert.ToString(Math.Round((Convert.ToDouble(textBoxX1.Text.ToString()) * 0.2), 0));
+                textBoxX4.Text = Convert.ToString(Math.Round((Convert.ToDouble(textBoxX1.Text) * 0.2), 0));
             }
             else
             {
@@ -2121,8 +2118,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox05_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string sw = comboBox05.Text.ToString();
-            switch (sw)
+            switch (comboBox05.Text)
             {
                 case "不配法兰":
                     {
@@ -2176,7 +2172,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox07_SelectedIndexChanged(object sender, EventArgs e)
         {
-           switch (comboBox07.Text.ToString())
+           switch (comboBox07.Text)
             {
                 case "0.6MPa":
                     {
@@ -2278,7 +2274,7 @@ namespace 涡街流量计选型软件
         {
            
         
-            switch (comboBox11.Text.ToString())
+            switch (comboBox11.Text)
             {
                 case "无输出":
                     {
@@ -2343,7 +2339,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox12_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (comboBox12.Text.ToString())
+            switch (comboBox12.Text)
             {
                 case "两线电流":
                     {
@@ -2456,7 +2452,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox14_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (comboBox14.Text.ToString())
+            switch (comboBox14.Text)
             {
                 case "外部补偿":
                     {
@@ -2512,7 +2508,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox15_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (comboBox15.Text.ToString())
+            switch (comboBox15.Text)
             {
                 case "无":
                     {
@@ -2542,7 +2538,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox16_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (comboBox16.Text.ToString())
+            switch (comboBox16.Text)
             {
                 case "无":
                     {
@@ -2575,7 +2571,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox17_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (comboBox17.Text.ToString())
+            switch (comboBox17.Text)
             {
                 case "无":
                     {
@@ -2598,7 +2594,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox18_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (comboBox18.Text.ToString())
+            switch (comboBox18.Text)
             {
                 case "无":
                     {
@@ -2623,7 +2619,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox19_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (comboBox19.Text.ToString())
+            switch (comboBox19.Text)
             {
                 case "无":
                     {
@@ -2641,7 +2637,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox20_SelectedIndexChanged(object sender, EventArgs e)
         {
-           switch (comboBox20.Text.ToString())
+           switch (comboBox20.Text)
             {
                 case "无":
                     {
@@ -2669,7 +2665,7 @@ namespace 涡街流量计选型软件
 
         private void comboBox21_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (comboBox21.Text.ToString())
+            switch (comboBox21.Text)
             {
                 case "无":
                     {
